@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using ProjectM;
 using ProjectM.Sequencer;
-using Stunlock.Core;
 using Unity.Entities;
 using Unity.Rendering;
 using UnityEngine;
