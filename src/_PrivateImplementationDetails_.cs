@@ -61,7 +61,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque fixed-size blob type matching the native 145-byte static array type. It declares no
     /// fields, so the bytes are not reachable by name from managed code.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 145)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=145")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -75,7 +75,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Opaque counterpart for the 387-byte static array type.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 387)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=387")]
     public struct ValueTypeNPrivateSealed1
     {
