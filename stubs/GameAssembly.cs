@@ -17,7 +17,7 @@ namespace NativeRuntime
 
 	public static unsafe class GameAssembly
 	{
-		public const string Name = "ProjectM.CastleDyeSystem.dll";
+		private const string Name = "ProjectM.CastleDyeSystem.dll";
 
 		/// <summary>Every native call that ran, in order.</summary>
 		public static readonly List<NativeCall> Calls = new List<NativeCall>();
