@@ -129,6 +129,13 @@ public unsafe class SystemTests
 	}
 
 	[Fact]
+	public void LifecycleOverrideThatThrows_SurfacesAsIl2CppException()
+	{
+		Assert.Equal("System.InvalidOperationException: dots update failed", Assert.Throws<Il2CppException>(() => new Dots(ObjectWithFailingUpdate<Dots>("dots update failed")).OnUpdate()).Message);
+		Assert.Equal("System.InvalidOperationException: hybrid update failed", Assert.Throws<Il2CppException>(() => new Hybrid(ObjectWithFailingUpdate<Hybrid>("hybrid update failed")).OnUpdate()).Message);
+	}
+
+	[Fact]
 	public void DotsJobBox_ReadsBackWhatWasSet()
 	{
 		Dots system = new Dots();
@@ -230,6 +237,14 @@ public unsafe class SystemTests
 		Assert.False(key.Equals((Il2CppSystem.Object)otherPattern));
 		Assert.False(equals(key, udim));
 		Assert.False(key.Equals((Il2CppSystem.Object)udim));
+	}
+
+	/// <summary>A native object of a class derived from T's native class, whose OnUpdate override throws.</summary>
+	private static IntPtr ObjectWithFailingUpdate<T>(string message)
+	{
+		NativeClass derived = Native.DeclareClass("Tests.dll", "", "Failing" + typeof(T).Name, Native.Entry<NativeClass>(Il2CppClassPointerStore<T>.NativeClassPtr));
+		derived.DeclareMethod(1, "OnUpdate", 0, true, (self, args) => throw new InvalidOperationException(message));
+		return Native.New(derived);
 	}
 
 	private static void AssertWraps(Il2CppObjectBase expected, Il2CppObjectBase actual)
