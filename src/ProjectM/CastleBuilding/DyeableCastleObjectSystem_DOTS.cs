@@ -364,7 +364,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			IntPtr exc = default(IntPtr);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_MaterialKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_MaterialKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// A native exception comes back through exc and is rethrown here. The return value is
 			// read only when the call succeeded.
 			if (exc != IntPtr.Zero)
@@ -372,7 +372,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 				throw new Il2CppException(exc);
 			}
 			// The native bool comes back boxed and is unboxed here.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -385,12 +385,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			// Resolves the override for this object's runtime class, so a native subclass's Equals
 			// would be the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);
 			}
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -401,12 +401,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			IntPtr exc = default(IntPtr);
 			// Also resolved through the vtable. Dictionary lookups find a key only if this hash
 			// agrees with Equals.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);
 			}
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
