@@ -84,7 +84,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			{
 				// The offset is asked of the runtime on every access rather than fixed here, so it
 				// follows the native layout.
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___this));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___this));
 				nint objectPtr = *(nint*)fieldPtr;
 				DyeableCastleObjectSystem_DOTS result = default(DyeableCastleObjectSystem_DOTS);
 				// A zero pointer comes back as null. Otherwise the pool supplies a wrapper for
@@ -115,7 +115,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_managedDataRegistry));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_managedDataRegistry));
 				// Boxing copies the field into a new native object, so changes made through the
 				// returned wrapper never reach the job.
 				return new ManagedDataRegistry(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ManagedDataRegistry>.NativeClassPtr, fieldPtr));
@@ -130,12 +130,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabLookup));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabLookup));
 				return *(PrefabLookupMap*)fieldPtr;
 			}
 			set
 			{
-				*(PrefabLookupMap*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabLookup)) = value;
+				*(PrefabLookupMap*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefabLookup)) = value;
 			}
 		}
 
@@ -146,12 +146,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___entityTypeHandle));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___entityTypeHandle));
 				return *(EntityTypeHandle*)fieldPtr;
 			}
 			set
 			{
-				*(EntityTypeHandle*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___entityTypeHandle)) = value;
+				*(EntityTypeHandle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___entityTypeHandle)) = value;
 			}
 		}
 
@@ -224,7 +224,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OriginalMaterial));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OriginalMaterial));
 				nint objectPtr = *(nint*)fieldPtr;
 				Material result = default(Material);
 				if (objectPtr == IntPtr.Zero)
@@ -248,7 +248,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern1));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern1));
 				nint objectPtr = *(nint*)fieldPtr;
 				Material result = default(Material);
 				if (objectPtr == IntPtr.Zero)
@@ -272,7 +272,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern2));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern2));
 				nint objectPtr = *(nint*)fieldPtr;
 				Material result = default(Material);
 				if (objectPtr == IntPtr.Zero)
@@ -296,7 +296,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern3));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern3));
 				nint objectPtr = *(nint*)fieldPtr;
 				Material result = default(Material);
 				if (objectPtr == IntPtr.Zero)
@@ -324,12 +324,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUdim));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUdim));
 				return *(bool*)fieldPtr;
 			}
 			set
 			{
-				*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUdim)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUdim)) = value;
 			}
 		}
 
@@ -497,7 +497,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GameDataSystem));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GameDataSystem));
 			nint objectPtr = *(nint*)fieldPtr;
 			GameDataSystem result = default(GameDataSystem);
 			if (objectPtr == IntPtr.Zero)
@@ -521,7 +521,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntitiesGraphicsSystem));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntitiesGraphicsSystem));
 			nint objectPtr = *(nint*)fieldPtr;
 			EntitiesGraphicsSystem result = default(EntitiesGraphicsSystem);
 			if (objectPtr == IntPtr.Zero)
@@ -549,7 +549,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityToMaterialMap));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityToMaterialMap));
 			nint objectPtr = *(nint*)fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<Entity, BatchMaterialID> result = default(Il2CppSystem.Collections.Generic.Dictionary<Entity, BatchMaterialID>);
 			if (objectPtr == IntPtr.Zero)
@@ -577,7 +577,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeshEntityToMaterialKey));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeshEntityToMaterialKey));
 			nint objectPtr = *(nint*)fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<Entity, MaterialKey> result = default(Il2CppSystem.Collections.Generic.Dictionary<Entity, MaterialKey>);
 			if (objectPtr == IntPtr.Zero)
@@ -605,7 +605,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueMaterials));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueMaterials));
 			nint objectPtr = *(nint*)fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<MaterialKey, BatchMaterialID> result = default(Il2CppSystem.Collections.Generic.Dictionary<MaterialKey, BatchMaterialID>);
 			if (objectPtr == IntPtr.Zero)
@@ -633,7 +633,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaterialPool));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaterialPool));
 			nint objectPtr = *(nint*)fieldPtr;
 			MaterialPool result = default(MaterialPool);
 			if (objectPtr == IntPtr.Zero)
@@ -663,7 +663,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			nint stringPtr;
 			// The native string pointer is copied out of the static slot into a local, then
 			// converted.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MASTER_LIT_SHADER_NAME_REF, (void*)(&stringPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MASTER_LIT_SHADER_NAME_REF, &stringPtr);
 			// Every get builds a new managed string.
 			return IL2CPP.Il2CppStringToManaged(stringPtr);
 		}
@@ -671,7 +671,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		set
 		{
 			// Every set allocates a new native string for the static field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MASTER_LIT_SHADER_NAME_REF, (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MASTER_LIT_SHADER_NAME_REF, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -684,13 +684,13 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		get
 		{
 			nint stringPtr;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DYEABLE_MASTER_LIT_SHADER_NAME_REF, (void*)(&stringPtr));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DYEABLE_MASTER_LIT_SHADER_NAME_REF, &stringPtr);
 			return IL2CPP.Il2CppStringToManaged(stringPtr);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DYEABLE_MASTER_LIT_SHADER_NAME_REF, (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DYEABLE_MASTER_LIT_SHADER_NAME_REF, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -702,12 +702,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			return *(TypeHandle*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle));
+			return *(TypeHandle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			*(TypeHandle*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle)) = value;
+			*(TypeHandle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___TypeHandle)) = value;
 		}
 	}
 
@@ -719,12 +719,12 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 	{
 		get
 		{
-			return *(EntityQuery*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_839636305_0));
+			return *(EntityQuery*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_839636305_0));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			*(EntityQuery*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_839636305_0)) = value;
+			*(EntityQuery*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___query_839636305_0)) = value;
 		}
 	}
 
