@@ -86,7 +86,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 				// follows the native layout.
 				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___this));
 				nint objectPtr = *(nint*)fieldPtr;
-				DyeableCastleObjectSystem_DOTS result = default(DyeableCastleObjectSystem_DOTS);
+				DyeableCastleObjectSystem_DOTS result;
 				// A zero pointer comes back as null. Otherwise the pool supplies a wrapper for
 				// that native object.
 				if (objectPtr == IntPtr.Zero)
@@ -226,7 +226,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			{
 				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OriginalMaterial));
 				nint objectPtr = *(nint*)fieldPtr;
-				Material result = default(Material);
+				Material result;
 				if (objectPtr == IntPtr.Zero)
 				{
 					result = null;
@@ -250,7 +250,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			{
 				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern1));
 				nint objectPtr = *(nint*)fieldPtr;
-				Material result = default(Material);
+				Material result;
 				if (objectPtr == IntPtr.Zero)
 				{
 					result = null;
@@ -274,7 +274,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			{
 				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern2));
 				nint objectPtr = *(nint*)fieldPtr;
-				Material result = default(Material);
+				Material result;
 				if (objectPtr == IntPtr.Zero)
 				{
 					result = null;
@@ -298,7 +298,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 			{
 				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pattern3));
 				nint objectPtr = *(nint*)fieldPtr;
-				Material result = default(Material);
+				Material result;
 				if (objectPtr == IntPtr.Zero)
 				{
 					result = null;
@@ -499,7 +499,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GameDataSystem));
 			nint objectPtr = *(nint*)fieldPtr;
-			GameDataSystem result = default(GameDataSystem);
+			GameDataSystem result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -523,7 +523,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntitiesGraphicsSystem));
 			nint objectPtr = *(nint*)fieldPtr;
-			EntitiesGraphicsSystem result = default(EntitiesGraphicsSystem);
+			EntitiesGraphicsSystem result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -551,7 +551,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityToMaterialMap));
 			nint objectPtr = *(nint*)fieldPtr;
-			Il2CppSystem.Collections.Generic.Dictionary<Entity, BatchMaterialID> result = default(Il2CppSystem.Collections.Generic.Dictionary<Entity, BatchMaterialID>);
+			Il2CppSystem.Collections.Generic.Dictionary<Entity, BatchMaterialID> result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -579,7 +579,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MeshEntityToMaterialKey));
 			nint objectPtr = *(nint*)fieldPtr;
-			Il2CppSystem.Collections.Generic.Dictionary<Entity, MaterialKey> result = default(Il2CppSystem.Collections.Generic.Dictionary<Entity, MaterialKey>);
+			Il2CppSystem.Collections.Generic.Dictionary<Entity, MaterialKey> result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -607,7 +607,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueMaterials));
 			nint objectPtr = *(nint*)fieldPtr;
-			Il2CppSystem.Collections.Generic.Dictionary<MaterialKey, BatchMaterialID> result = default(Il2CppSystem.Collections.Generic.Dictionary<MaterialKey, BatchMaterialID>);
+			Il2CppSystem.Collections.Generic.Dictionary<MaterialKey, BatchMaterialID> result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
@@ -635,7 +635,7 @@ public class DyeableCastleObjectSystem_DOTS : SystemBase
 		{
 			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaterialPool));
 			nint objectPtr = *(nint*)fieldPtr;
-			MaterialPool result = default(MaterialPool);
+			MaterialPool result;
 			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
