@@ -31,11 +31,9 @@ public class __JobReflectionRegistrationOutput__3394087094 : Il2CppSystem.Object
     public static unsafe void CreateJobReflectionData() {
         // Receives any native exception raised during the call; it stays zero on success.
         System.IntPtr exc = default(IntPtr);
-        // Null argument array, since the native method takes no parameters.
-        void** temp = default;
-        // The instance argument is zero because the method is static. The return value is unused
-        // because the method returns void.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__3394087094.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, temp, ref exc);
+        // The instance argument is zero because the method is static, and the argument array is
+        // null because it takes no parameters. It returns void, so the result is not kept.
+        IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__3394087094.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
         // Turns a native exception into a managed throw so failures are not silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -44,8 +42,7 @@ public class __JobReflectionRegistrationOutput__3394087094 : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2152892, XrefRangeEnd = 2152905, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EarlyInit() {
         System.IntPtr exc = default(IntPtr);
-        void** temp = default;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__3394087094.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, temp, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__3394087094.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static __JobReflectionRegistrationOutput__3394087094() {
